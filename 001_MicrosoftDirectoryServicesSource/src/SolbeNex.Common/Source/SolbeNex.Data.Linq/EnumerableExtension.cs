@@ -1,0 +1,10 @@
+namespace SolbeNex.Data.Linq
+{
+    public static class ByteArrayExtension
+    {
+    }
+
+    public static class BinaryExtension
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SolbeNex.Net
+{
+    internal class DnsEntry
+    {
+    }
+}

@@ -1,0 +1,22 @@
+namespace Microsoft.Exchange.WebServices
+{
+    using System;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [XmlIncludeAttribute(typeof(SmartResponseType))]
+    [XmlIncludeAttribute(typeof(CancelCalendarItemType))]
+    [GeneratedCodeAttribute("System.Xml", "2.0.50727.3074")]
+    [SerializableAttribute()]
+    [DebuggerStepThroughAttribute()]
+    [DesignerCategoryAttribute("code")]
+    [XmlTypeAttribute(Namespace = "http://schemas.microsoft.com/exchange/services/2006/types")]
+    [XmlIncludeAttribute(typeof(ReplyToItemType))]
+    [XmlIncludeAttribute(typeof(ReplyAllToItemType))]
+    [XmlIncludeAttribute(typeof(ForwardItemType))]
+    public class SmartResponseBaseType : ResponseObjectType {
+    }
+}
