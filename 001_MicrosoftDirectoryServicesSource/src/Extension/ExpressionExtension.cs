@@ -43,7 +43,7 @@ namespace SolbeNex
       /// <typeparam name="T3">The type of the third parameter. </typeparam>
       /// <param name="expression">The expression. </param>
       /// <returns>A strongly typed delegate which represents the current expression. </returns>
-      public static Func<T1, T2, T3> GetCompiledExpression<T1, T2, T3>(this Expression<Func<T1, T2>> expression)
+      public static Func<T1, T2, T3> GetCompiledExpression<T1, T2, T3>(this Expression<Func<T1, T2, T3>> expression)
       {
          return (Func<T1, T2, T3>)_ExpressionCache.GetOrAdd(expression.Type, type => new Lazy<object>(expression.Compile)).Value;
       }
@@ -57,7 +57,7 @@ namespace SolbeNex
       /// <typeparam name="T4">The type of the fourth parameter. </typeparam>
       /// <param name="expression">The expression. </param>
       /// <returns>A strongly typed delegate which represents the current expression. </returns>
-      public static Func<T1, T2, T3, T4> GetCompiledExpression<T1, T2, T3, T4>(this Expression<Func<T1, T2>> expression)
+      public static Func<T1, T2, T3, T4> GetCompiledExpression<T1, T2, T3, T4>(this Expression<Func<T1, T2, T3, T4>> expression)
       {
          return (Func<T1, T2, T3, T4>)_ExpressionCache.GetOrAdd(expression.Type, type => new Lazy<object>(expression.Compile)).Value;
       }
