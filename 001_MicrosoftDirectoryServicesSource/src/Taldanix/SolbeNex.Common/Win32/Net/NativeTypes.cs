@@ -92,4 +92,27 @@ namespace SolbeNex.Net
             set { this.bitvector1 |= ((value) * 256); }
         }
     }
+
+    internal enum DNS_FREE_TYPE
+    {
+        DnsFreeFlat = 0,
+        DnsFreeRecordList = 1,
+        DnsFreeParsedMessageFields = 2
+    }
+
+    internal enum DNS_SECTION
+    {
+        DnsSectionQuestion = 0,
+        DnsSectionAnswer = 1,
+        DnsSectionAuthority = 2,
+        DnsSectionAddtional = 3
+    }
+
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
+    internal struct DNS_MX_DATA
+    {
+        internal string pNameExchange;
+        internal ushort wPreference;
+        internal ushort Pad;
+    }
 }
