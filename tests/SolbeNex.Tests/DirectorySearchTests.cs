@@ -24,6 +24,13 @@ namespace SolbeNex.Tests
          return connection;
       }
 
+      private static IDirectorySearch SearchPeople(DirectoryServiceConnection connection)
+      {
+         var search = connection.CreateSearch(People, "cn");
+         search.Constraints = "(objectClass=person)";
+         return search;
+      }
+
       private static async Task<string[]> Names(IDirectorySearch search)
       {
          var items = await search.SearchAsync(CancellationToken.None);
@@ -34,8 +41,7 @@ namespace SolbeNex.Tests
       public async Task SearchReturnsEveryEntryAcrossPages()
       {
          using var connection = Connect();
-         var search = connection.CreateSearch(People, "cn");
-         search.Constraints = "(objectClass=person)";
+         var search = SearchPeople(connection);
          search.PageSize = 2;
 
          Assert.Equal(new[] { "delta", "alpha", "echo", "charlie", "bravo" }, await Names(search));
@@ -46,8 +52,7 @@ namespace SolbeNex.Tests
       public async Task PagedModeReturnsAPagePerCall()
       {
          using var connection = Connect();
-         var search = connection.CreateSearch(People, "cn");
-         search.Constraints = "(objectClass=person)";
+         var search = SearchPeople(connection);
          search.PageSize = 2;
          search.FindMode = FindMode.Paged;
 
@@ -64,8 +69,7 @@ namespace SolbeNex.Tests
       public async Task SizeLimitCapsTheResults()
       {
          using var connection = Connect();
-         var search = connection.CreateSearch(People, "cn");
-         search.Constraints = "(objectClass=person)";
+         var search = SearchPeople(connection);
          search.SizeLimit = 3;
 
          Assert.Equal(new[] { "delta", "alpha", "echo" }, await Names(search));
@@ -86,8 +90,7 @@ namespace SolbeNex.Tests
       public async Task SortKeysOrderTheResults()
       {
          using var connection = Connect();
-         var search = connection.CreateSearch(People, "cn");
-         search.Constraints = "(objectClass=person)";
+         var search = SearchPeople(connection);
          search.PageSize = 2;
          search.SortKeys.Add(new SortKey("sn", "caseIgnoreOrderingMatch", true));
 
@@ -98,11 +101,9 @@ namespace SolbeNex.Tests
       public async Task ARefusedControlIsRetriedWithoutControls()
       {
          using var connection = Connect();
-         var unsortable = connection.CreateSearch(People, "cn");
-         unsortable.Constraints = "(objectClass=person)";
+         var unsortable = SearchPeople(connection);
          unsortable.SortKeys.Add(new SortKey("sn", null, false));
-         var domainScoped = connection.CreateSearch(People, "cn");
-         domainScoped.Constraints = "(objectClass=person)";
+         var domainScoped = SearchPeople(connection);
          domainScoped.NamingContextScope = NamingContextScope.Domain;
 
          var everyone = new[] { "alpha", "bravo", "charlie", "delta", "echo" };
