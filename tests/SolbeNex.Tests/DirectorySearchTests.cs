@@ -73,6 +73,16 @@ namespace SolbeNex.Tests
          search.SizeLimit = 3;
 
          Assert.Equal(new[] { "delta", "alpha", "echo" }, await Names(search));
+
+         search = SearchPeople(connection);
+         search.PageSize = 2;
+         search.SizeLimit = 3;
+         Assert.Equal(new[] { "delta", "alpha", "echo" }, await Names(search));
+
+         search = SearchPeople(connection);
+         search.PageSize = 2;
+         search.SizeLimit = 4;
+         Assert.Equal(new[] { "delta", "alpha", "echo", "charlie" }, await Names(search));
       }
 
       [Fact]

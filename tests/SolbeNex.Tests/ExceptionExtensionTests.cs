@@ -35,6 +35,29 @@ namespace SolbeNex.Tests
          Assert.Equal(2, text.Split(new string('-', 40)).Length - 1);
       }
 
+      private static void ThrowFirst()
+      {
+         throw new IOException("first");
+      }
+
+      [Fact]
+      public void PreserveStackTraceKeepsTheFirstThrowOnARethrow()
+      {
+         var rethrown = Assert.Throws<IOException>(() =>
+         {
+            try
+            {
+               ThrowFirst();
+            }
+            catch(IOException exception)
+            {
+               throw exception.PreserveStackTrace();
+            }
+         });
+
+         Assert.Contains(nameof(ThrowFirst), rethrown.StackTrace);
+      }
+
       [Fact]
       public void AggregateOrSingleUnwrapsOnlyASingleInner()
       {
@@ -43,7 +66,6 @@ namespace SolbeNex.Tests
 
          Assert.Same(single, new AggregateException(single).AggregateOrSingle());
          Assert.Same(two, two.AggregateOrSingle());
-         Assert.Same(single, single.PreserveStackTrace());
          Assert.Equal(0x80070057u, new ArgumentException().GetHResult());
       }
    }

@@ -33,10 +33,12 @@ namespace SolbeNex.Tests
          Expression<Func<int, int>> increment = x => x + 1;
          Expression<Func<long, long, long>> add = (a, b) => a + b;
          Expression<Func<short, short, short, int>> sum = (a, b, c) => a + b + c;
+         Expression<Func<long, long, long>> multiply = (a, b) => a * b;
 
          Assert.Same(increment.GetCompiledExpression(), increment.GetCompiledExpression());
          Assert.Equal(2, increment.GetCompiledExpression()(1));
          Assert.Equal(3L, add.GetCompiledExpression()(1, 2));
+         Assert.Equal(42L, multiply.GetCompiledExpression()(6, 7));
          Assert.Equal(6, sum.GetCompiledExpression()(1, 2, 3));
          Assert.Equal(4, ((Expression<Func<byte>>)(() => 4)).GetCompiledExpression()());
       }

@@ -14,7 +14,7 @@ namespace SolbeNex
    {
       private static readonly FieldInfo _HResultAccessor = typeof(Exception).GetField("_HResult", BindingFlags.Instance | BindingFlags.NonPublic);
       private static readonly Dictionary<Type, Action<Exception, StringBuilder>> _ExceptionFormatters = new Dictionary<Type, Action<Exception, StringBuilder>>();
-      private static readonly MethodInfo _PrepForRemotingMethod;
+      private static readonly MethodInfo _PreserveStackTraceMethod;
 
       /// <summary>
       /// Registers the text formatter for the specified exception type.
@@ -43,11 +43,11 @@ namespace SolbeNex
       {
          try
          {
-            _PrepForRemotingMethod = typeof(Exception).GetMethod("PrepForRemoting", BindingFlags.Instance | BindingFlags.NonPublic);
+            _PreserveStackTraceMethod = typeof(Exception).GetMethod("InternalPreserveStackTrace", BindingFlags.Instance | BindingFlags.NonPublic);
          }
          catch
          {
-            _PrepForRemotingMethod = null;
+            _PreserveStackTraceMethod = null;
          }
       }
 
@@ -60,7 +60,7 @@ namespace SolbeNex
       {
          if(exception == null) throw new ArgumentNullException("exception");
 
-         _PrepForRemotingMethod?.Invoke(exception, null);
+         _PreserveStackTraceMethod?.Invoke(exception, null);
          return exception;
       }
 

@@ -311,6 +311,11 @@ namespace SolbeNex.DirectoryServices
                 {
                     response = (SearchResponse) await this._Connection.SendRequestAsync(request, cancellationToken);
                 }
+                catch (DirectoryOperationException exception) when (exception.Response.ResultCode == ResultCode.SizeLimitExceeded)
+                {
+                    // The page that goes past the size limit still holds the entries up to the limit.
+                    response = (SearchResponse)exception.Response;
+                }
                 catch (DirectoryOperationException)
                 {
                     // Try again without any request controls.
