@@ -38,7 +38,8 @@ namespace SolbeNex.Collection.Generic
             if (mFirst.Count != mSecond.Count) {
                 return false;
             }
-            return mFirst.Intersect(mSecond).Count() == mFirst.Count;
+            var unmatched = mSecond.ToList();
+            return mFirst.All(unmatched.Remove);
         }
 
         public static IEnumerable<T> Except<T>(this IEnumerable<T> items, T exception, IEqualityComparer<T> comparer = null) {

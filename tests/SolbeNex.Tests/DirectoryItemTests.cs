@@ -37,7 +37,9 @@ namespace SolbeNex.Tests
          Assert.Equal("Everyone on the staff", item.Properties.GetProperty(Description).Value);
          Assert.Equal(1042, item.Properties.GetProperty(GidNumber).Value);
          Assert.Equal(new[] { "alpha", "bravo", "charlie" }, item.Properties.GetMultiValuedProperty(MemberUid).Values);
-         Assert.Equal(new[] { 1042 }, item.Properties.GetMultiValuedProperty(new PropertyDefinition<int>("GIDNUMBER", true)).Values);
+         var gidNumbers = item.Properties.GetMultiValuedProperty(new PropertyDefinition<int>("GIDNUMBER", true));
+         Assert.Equal(new[] { 1042 }, gidNumbers.Values);
+         Assert.False(gidNumbers.IsChanged);
       }
 
       [Fact]

@@ -122,6 +122,17 @@ namespace SolbeNex.Tests
       }
 
       [Fact]
+      public async Task AnAttributeScopedQueryThatTheServerDoesNotAnswerFails()
+      {
+         using var connection = Connect();
+         var search = connection.CreateSearch("cn=staff,dc=example,dc=com", "cn");
+         search.Scope = SearchScope.Base;
+         search.AttributeScopedQueryProperty = new PropertyDefinition<string>("memberUid", true);
+
+         await Assert.ThrowsAsync<InvalidOperationException>(() => search.SearchAsync(CancellationToken.None));
+      }
+
+      [Fact]
       public async Task AnEmptySearchRootNeedsAForestWideScope()
       {
          using var connection = Connect();

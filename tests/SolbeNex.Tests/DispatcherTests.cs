@@ -18,6 +18,10 @@ namespace SolbeNex.Tests
 
          Assert.True(ran.Wait(TimeSpan.FromSeconds(10)));
          Assert.True(watch.ElapsedMilliseconds >= 190, watch.ElapsedMilliseconds + " ms");
+
+         using var now = new ManualResetEventSlim();
+         Dispatcher.RegisterCallback(TimeSpan.Zero, now.Set);
+         Assert.True(now.Wait(TimeSpan.FromSeconds(10)));
       }
 
       [Fact]

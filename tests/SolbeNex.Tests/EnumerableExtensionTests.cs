@@ -41,6 +41,8 @@ namespace SolbeNex.Tests
          Assert.Equal(new[] { "b" }, words.Except("a", StringComparer.OrdinalIgnoreCase));
          Assert.True(new[] { 1, 2 }.IsEquivalent(new[] { 2, 1 }));
          Assert.False(new[] { 1, 2 }.IsEquivalent(new[] { 1, 3 }));
+         Assert.True(new[] { 1, 1, 2 }.IsEquivalent(new[] { 1, 2, 1 }));
+         Assert.False(new[] { 1, 1, 2 }.IsEquivalent(new[] { 1, 2, 2 }));
       }
 
       [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq.Expressions;
+using System.Runtime.CompilerServices;
 using Xunit;
 
 namespace SolbeNex.Tests
@@ -41,6 +42,24 @@ namespace SolbeNex.Tests
          Assert.Equal(42L, multiply.GetCompiledExpression()(6, 7));
          Assert.Equal(6, sum.GetCompiledExpression()(1, 2, 3));
          Assert.Equal(4, ((Expression<Func<byte>>)(() => 4)).GetCompiledExpression()());
+      }
+
+      [Fact]
+      public void TheCacheDoesNotKeepAnExpressionAlive()
+      {
+         var expression = CompileOnce();
+         GC.Collect();
+         GC.WaitForPendingFinalizers();
+
+         Assert.False(expression.IsAlive);
+      }
+
+      [MethodImpl(MethodImplOptions.NoInlining)]
+      private static WeakReference CompileOnce()
+      {
+         Expression<Func<int, int>> square = x => x * x;
+         Assert.Equal(9, square.GetCompiledExpression()(3));
+         return new WeakReference(square);
       }
 
       [Fact]

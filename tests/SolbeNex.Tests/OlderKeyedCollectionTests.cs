@@ -10,6 +10,7 @@ namespace SolbeNex.Tests
       public void AddRangeAddsEachItemUnderItsKey()
       {
          var items = new KeyedCollection<char, string>(s => s[0], new CaseInsensitiveChars());
+         Assert.False(items.TryGetItem('a', out _));
 
          items.AddRange(new[] { "apple", "banana" });
 

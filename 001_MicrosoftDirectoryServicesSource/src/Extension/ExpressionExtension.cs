@@ -1,7 +1,7 @@
 using System;
-using System.Collections.Concurrent;
 using System.Linq.Expressions;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 
 namespace SolbeNex
 {
@@ -10,7 +10,7 @@ namespace SolbeNex
    /// </summary>
    public static class ExpressionExtension
    {
-      private static readonly ConcurrentDictionary<LambdaExpression, Lazy<object>> _ExpressionCache = new ConcurrentDictionary<LambdaExpression, Lazy<object>>();
+      private static readonly ConditionalWeakTable<LambdaExpression, object> _ExpressionCache = new ConditionalWeakTable<LambdaExpression, object>();
 
       /// <summary>
       /// Gets the compiled expression which is takens from the cache or compiles it if it was not compiled before.
@@ -20,7 +20,7 @@ namespace SolbeNex
       /// <returns>A strongly typed delegate which represents the current expression. </returns>
       public static Func<T1> GetCompiledExpression<T1>(this Expression<Func<T1>> expression)
       {
-         return (Func<T1>)_ExpressionCache.GetOrAdd(expression, key => new Lazy<object>(expression.Compile)).Value;
+         return (Func<T1>)_ExpressionCache.GetValue(expression, key => key.Compile());
       }
 
       /// <summary>
@@ -32,7 +32,7 @@ namespace SolbeNex
       /// <returns>A strongly typed delegate which represents the current expression. </returns>
       public static Func<T1, T2> GetCompiledExpression<T1, T2>(this Expression<Func<T1, T2>> expression)
       {
-         return (Func<T1, T2>)_ExpressionCache.GetOrAdd(expression, key => new Lazy<object>(expression.Compile)).Value;
+         return (Func<T1, T2>)_ExpressionCache.GetValue(expression, key => key.Compile());
       }
 
       /// <summary>
@@ -45,7 +45,7 @@ namespace SolbeNex
       /// <returns>A strongly typed delegate which represents the current expression. </returns>
       public static Func<T1, T2, T3> GetCompiledExpression<T1, T2, T3>(this Expression<Func<T1, T2, T3>> expression)
       {
-         return (Func<T1, T2, T3>)_ExpressionCache.GetOrAdd(expression, key => new Lazy<object>(expression.Compile)).Value;
+         return (Func<T1, T2, T3>)_ExpressionCache.GetValue(expression, key => key.Compile());
       }
 
       /// <summary>
@@ -59,7 +59,7 @@ namespace SolbeNex
       /// <returns>A strongly typed delegate which represents the current expression. </returns>
       public static Func<T1, T2, T3, T4> GetCompiledExpression<T1, T2, T3, T4>(this Expression<Func<T1, T2, T3, T4>> expression)
       {
-         return (Func<T1, T2, T3, T4>)_ExpressionCache.GetOrAdd(expression, key => new Lazy<object>(expression.Compile)).Value;
+         return (Func<T1, T2, T3, T4>)_ExpressionCache.GetValue(expression, key => key.Compile());
       }
 
       /// <summary>

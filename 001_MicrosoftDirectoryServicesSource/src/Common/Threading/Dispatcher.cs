@@ -26,8 +26,9 @@ namespace SolbeNex.Threading
         public static DispatcherCookie RegisterCallback(TimeSpan delay, Action callback)
         {
             if (callback == null) throw new ArgumentNullException(nameof(callback));
+            if (delay < TimeSpan.Zero) throw new ArgumentOutOfRangeException(nameof(delay), delay, "The delay must not be negative.");
 
-            return RegisterCallback((DateTime.Now + delay), callback);
+            return AddCallback((DateTime.Now + delay), callback);
         }
 
         static Dispatcher()
@@ -50,6 +51,11 @@ namespace SolbeNex.Threading
                 throw new ArgumentOutOfRangeException(nameof(callbackTime), callbackTime, "The callback time must be in the future.");
             }
 
+            return AddCallback(callbackTime, callback);
+        }
+
+        private static DispatcherCookie AddCallback(DateTime callbackTime, Action callback)
+        {
             var callbackModel = new DispatcherCookie(callbackTime, callback);
 
             int count;

@@ -63,8 +63,10 @@ namespace SolbeNex.Threading
             if (operation.ResourceConstraint == null || operation.ResourceConstraint is UnrestrictedConstraint)
                 return;
 
-            lock (this._InstanceLock)
+            try
             {
+                this._InstanceLock.Enter();
+
                 var constraint = operation.ResourceConstraint;
                 if (!this.Contains(constraint))
                     throw new InvalidOperationException(string.Format("The resource constraint {0} is not registered", constraint.GetType()));
@@ -74,6 +76,10 @@ namespace SolbeNex.Threading
 
                 if (reservation.Count == 0)
                     Remove(constraint);
+            }
+            finally
+            {
+                this._InstanceLock.Exit();
             }
         }
 

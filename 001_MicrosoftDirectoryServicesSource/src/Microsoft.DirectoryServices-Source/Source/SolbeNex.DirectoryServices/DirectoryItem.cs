@@ -217,7 +217,9 @@ namespace SolbeNex.DirectoryServices
                 }
 
                 T[] values = System.Array.ConvertAll(stringList, input => (T) converter.ConvertFromString(input));
-                return new MultiValuedProperty<T>(definition, values);
+                MultiValuedProperty<T> converted = new MultiValuedProperty<T>(definition, values);
+                converted.ResetChanged();
+                return converted;
             }
 
             public void Import(DirectoryAttribute attribute)

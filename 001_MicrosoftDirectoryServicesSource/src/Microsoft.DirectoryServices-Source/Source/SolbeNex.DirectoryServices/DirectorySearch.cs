@@ -329,7 +329,7 @@ namespace SolbeNex.DirectoryServices
 
                 if (AttributeScopedQueryProperty != null)
                 {
-                    ResultCode resultCode = response.Controls.OfType<AsqResponseControl>().Select(r => r.Result).FirstOrDefault();
+                    ResultCode? resultCode = response.Controls.OfType<AsqResponseControl>().Select(r => (ResultCode?) r.Result).FirstOrDefault();
 
                     if (resultCode != ResultCode.Success)
                     {

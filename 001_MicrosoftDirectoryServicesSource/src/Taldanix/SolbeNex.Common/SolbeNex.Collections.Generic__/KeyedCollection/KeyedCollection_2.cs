@@ -35,6 +35,11 @@ namespace SolbeNex.Collections.Generic
 
         public bool TryGetItem(TKey key, out T item)
         {
+            if (Dictionary == null)
+            {
+                item = default(T);
+                return false;
+            }
             return Dictionary.TryGetValue(key, out item);
         }
 
