@@ -52,12 +52,12 @@ namespace SolbeNex.DirectoryServices
 
             switch (retCode)
             {
-                case 6:
+                case 8:
                     throw new OutOfMemoryException("Not enough memory");
                 case SafeNativeMethods.NativeConstants.ERROR_SUCCESS:
                     return handle;
                 default:
-                    if (retCode == 7)
+                    if (retCode == 87)
                     {
                         throw new InvalidOperationException("The specified user was invalid (" + GetUsername(credential) + ")");
                     }

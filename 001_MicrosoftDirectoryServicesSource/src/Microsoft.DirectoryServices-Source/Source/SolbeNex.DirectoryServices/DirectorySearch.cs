@@ -85,7 +85,7 @@ namespace SolbeNex.DirectoryServices
                 reader.MoveToAttribute("pageSize");
                 this.PageSize = reader.ReadContentAsInt();
                 reader.MoveToContent();
-                this.Token = Convert.FromBase64String(reader.ReadContentAsString());
+                this.Token = Convert.FromBase64String(reader.ReadElementContentAsString());
             }
 
             /// <summary>
@@ -95,7 +95,10 @@ namespace SolbeNex.DirectoryServices
             void IXmlSerializable.WriteXml(XmlWriter writer)
             {
                 writer.WriteAttributeString("pageSize", this.PageSize.ToString(CultureInfo.InvariantCulture));
-                writer.WriteBase64(this.Token, 0, this.Token.Length);
+                if (this.Token != null)
+                {
+                    writer.WriteBase64(this.Token, 0, this.Token.Length);
+                }
             }
 
             #endregion IXmlSerializable Members

@@ -43,7 +43,7 @@ namespace SolbeNex.DirectoryServices
             }
 
 
-            _Connection = !port.HasValue ? new LdapConnection(new LdapDirectoryIdentifier(domainBinding, type == DirectoryIdentifierType.DnsDomain, connectionLess)) : new LdapConnection(new LdapDirectoryIdentifier(domainBinding, port.Value, type == DirectoryIdentifierType.DnsDomain, connectionLess));
+            _Connection = !port.HasValue ? new LdapConnection(new LdapDirectoryIdentifier(domainBinding, type == DirectoryIdentifierType.DomainController, connectionLess)) : new LdapConnection(new LdapDirectoryIdentifier(domainBinding, port.Value, type == DirectoryIdentifierType.DomainController, connectionLess));
 
             _Connection.AutoBind = true;
             _Connection.Timeout = timeout ?? TimeSpan.FromSeconds(75);

@@ -56,6 +56,7 @@ namespace SolbeNex.DirectoryServices
             }
             else
             {
+                authenticationHandle.Dispose();
                 authenticationHandle = AuthenticationSafeHandle.Create(credential);
                 returnCode = SafeNativeMethods.DsBindWithCred(domainControllerName, dnsDomainName, authenticationHandle, out handle);
 

@@ -43,6 +43,12 @@ namespace SolbeNex.DirectoryServices
                     {
                     }
                 }, new ConnectionState(asyncResult, connection));
+
+                // The request may have completed before the registration was assigned.
+                if (source.Task.IsCompleted)
+                {
+                    cancellationTokenRegistration.Dispose();
+                }
             }
 
             return source.Task;
