@@ -45,22 +45,22 @@ namespace SolbeNex.ServiceProcess
 
          ServicePointManager.SecurityProtocol = SecurityProtocolType.Tls | SecurityProtocolType.Tls11 | SecurityProtocolType.Tls12;
 
-         var principal = WindowsIdentity.GetCurrent();
-         var windowsPrincipal = new WindowsPrincipal(principal);
+         var identity = WindowsIdentity.GetCurrent();
+         var windowsPrincipal = new WindowsPrincipal(identity);
          var systemSid = new SecurityIdentifier(WellKnownSidType.LocalSystemSid, null);
          var adminSid = new SecurityIdentifier(WellKnownSidType.BuiltinAdministratorsSid, null);
 
-         if(principal.User == systemSid || windowsPrincipal.IsInRole(adminSid))
+         if(identity.User == systemSid || windowsPrincipal.IsInRole(adminSid))
          {
             ServiceBase.Run(_Service);
          }
          else
          {
-            var assemblyName = System.Environment.GetCommandLineArgs().Skip(1).ToArray();
-            ((IStartableAsApplication)_Service).Start(assemblyName);
+            var arguments = System.Environment.GetCommandLineArgs().Skip(1).ToArray();
+            _Service.Start(arguments);
             Console.WriteLine("Service loaded. Hit <Return> to exit...");
             Console.ReadLine();
-            ((ServiceBase)_Service).Stop();
+            _Service.Stop();
          }
       }
    }

@@ -137,13 +137,13 @@ namespace SolbeNex.Threading
 
                 if (waitTime != null)
                 {
-                    ThreadPool.RegisterWaitForSingleObject(DispatcherSignal, (state, @out) => ProcessCallbacks(), null, waitTime.Value, true);
+                    ThreadPool.RegisterWaitForSingleObject(DispatcherSignal, (state, timedOut) => ProcessCallbacks(), null, waitTime.Value, true);
                     return;
                 }
 
                 if (triggeredCallback == null)
                 {
-                    ThreadPool.RegisterWaitForSingleObject(DispatcherSignal, (state, @out) => ProcessCallbacks(), null, Timeout.Infinite, true);
+                    ThreadPool.RegisterWaitForSingleObject(DispatcherSignal, (state, timedOut) => ProcessCallbacks(), null, Timeout.Infinite, true);
                     return;
                 }
 

@@ -54,17 +54,17 @@ namespace SolbeNex.Collection.Generic
         }
 
         public static TOutput Cluster<TInput, TOutput>(this IEnumerable<TInput> items, Func<TInput, bool> partitioner, Func<IReadOnlyCollection<TInput>, IReadOnlyCollection<TInput>, TOutput> projection) {
-            var inputs = new List<TInput>();
-            var excludeds = new List<TInput>();
+            var matching = new List<TInput>();
+            var nonMatching = new List<TInput>();
             foreach (var item in items) {
                 if (partitioner(item)) {
-                    inputs.Add(item);
+                    matching.Add(item);
                 }
                 else {
-                    excludeds.Add(item);
+                    nonMatching.Add(item);
                 }
             }
-            return projection(inputs, excludeds);
+            return projection(matching, nonMatching);
         }
 
 
@@ -195,11 +195,11 @@ namespace SolbeNex.Collection.Generic
             if(comparer == null) {
                 comparer = EqualityComparer<TId>.Default;
             }
-            var q1 = leftItems.GroupJoin(rightItems, leftKeySelector, rightKeySelector, (left, rights) => new { left = left, rights = rights }, comparer)
+            var pairs = leftItems.GroupJoin(rightItems, leftKeySelector, rightKeySelector, (left, rights) => new { left = left, rights = rights }, comparer)
                               .SelectMany(item => item.rights.DefaultIfEmpty(), (left, right) => new { left = left.left, right = right })
                               .Union(rightItems.GroupJoin(leftItems, rightKeySelector, leftKeySelector, (right, lefts) => new { right = right, lefts = lefts }, comparer)
                                                .SelectMany(item => item.lefts.DefaultIfEmpty(), (right, left) => new { left = left, right = right.right }));
-            return q1.Select(e => projection(e.left, e.right));
+            return pairs.Select(e => projection(e.left, e.right));
         }
 
         public static IEnumerable<TInput> Union<TInput, TEquality>(this IEnumerable<TInput> first, IEnumerable<TInput> second, Func<TInput, TEquality> equalitySelector, IEqualityComparer<TEquality> comparer) {            
