@@ -135,8 +135,7 @@ namespace SolbeNex.DirectoryServices
 
             _Connection = connection;
             Scope = SearchScope.Subtree;
-            var properties = propertiesToLoad;
-            PropertiesToLoad = (properties ?? Enumerable.Empty<string>()).ToList();
+            PropertiesToLoad = (propertiesToLoad ?? Enumerable.Empty<string>()).ToList();
             SortKeys = new List<System.DirectoryServices.Protocols.SortKey>();
             PageSize = 512;
         }

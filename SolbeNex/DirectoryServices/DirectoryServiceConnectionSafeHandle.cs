@@ -50,7 +50,7 @@ namespace SolbeNex.DirectoryServices
             AuthenticationSafeHandle authenticationHandle = AuthenticationSafeHandle.Create(credential);
             uint returnCode;
 
-            if ((object) credential == CredentialCache.DefaultNetworkCredentials)
+            if (credential == CredentialCache.DefaultNetworkCredentials)
             {
                 returnCode = SafeNativeMethods.DsBind(domainControllerName, dnsDomainName, out handle);
             }

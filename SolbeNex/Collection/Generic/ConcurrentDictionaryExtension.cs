@@ -22,8 +22,7 @@ namespace SolbeNex.Collection.Generic
          if(dictionary == null)
             throw new ArgumentNullException("dictionary");
 
-         TValue unused;
-         return dictionary.TryRemove(key, out unused);
+         return dictionary.TryRemove(key, out TValue _);
       }
    }
 }

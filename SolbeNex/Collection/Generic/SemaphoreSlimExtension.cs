@@ -63,7 +63,7 @@ namespace SolbeNex.Collection.Generic
             }
             if (instance.Wait(timeout)) {
                 try {
-                    _LockOwner.TryAdd(instance, caller + ":" + lineNumber.ToString());
+                    _LockOwner.TryAdd(instance, caller + ":" + lineNumber);
                     result = action();
                     return true;
                 }

@@ -18,12 +18,8 @@ namespace SolbeNex.Xml.Linq
       {
          if(input == null) throw new ArgumentNullException("input");
 
-#pragma warning disable CA1307 // Specify StringComparison
-         var xdoc = input.ToString(SaveOptions.DisableFormatting);
-#pragma warning restore CA1307 // Specify StringComparison
-
          var result = new System.Xml.XmlDocument();
-         result.LoadXml(xdoc);
+         result.LoadXml(input.ToString(SaveOptions.DisableFormatting));
          return result;
       }
    }
